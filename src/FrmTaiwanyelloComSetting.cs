@@ -183,7 +183,7 @@ namespace Obsalin
                 }
             } catch (Exception ex)
             {
-                App.Debug("" + ex.Message, "Exception.log");
+                App.Debug(ex.Message, "Exception.log");
             }
             FilterPhoneInitialInfo.Text = s+ "：" + BaseConfig<TranslationText>.Current.PhoneInitial;
         }
